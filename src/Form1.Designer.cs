@@ -280,7 +280,17 @@ namespace WindowsApplication1
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler value_Click = IncollaToolStripMenuItem_Click;
+                if (_IncollaToolStripMenuItem is object)
+                {
+                    _IncollaToolStripMenuItem.Click -= value_Click;
+                }
+
                 _IncollaToolStripMenuItem = value;
+                if (_IncollaToolStripMenuItem is object)
+                {
+                    _IncollaToolStripMenuItem.Click += value_Click;
+                }
             }
         }
     }

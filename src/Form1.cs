@@ -55,5 +55,29 @@ namespace WindowsApplication1
 
             }
         }
+
+        private void IncollaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // With no text on the clipboard, nothing is pasted and no message is shown.
+            string testo = Clipboard.GetText();
+            if (testo.Length > 0)
+            {
+
+                // Ogni riga degli appunti riempie una riga del DataGridView dalla cella corrente, ogni valore una colonna
+                DataGridView1.EndEdit();
+                int riga = DataGridView1.CurrentCell.RowIndex;
+                int colonna = DataGridView1.CurrentCell.ColumnIndex;
+                foreach (string linea in testo.Replace("\r\n", "\n").TrimEnd('\n').Split('\n'))
+                {
+                    if (DataGridView1.Rows[riga].IsNewRow)
+                        DataGridView1.Rows.Add();
+                    string[] valori = linea.Split('\t');
+                    for (int i = 0; i < valori.Length && colonna + i < DataGridView1.ColumnCount; i++)
+                        DataGridView1[colonna + i, riga].Value = valori[i];
+                    riga++;
+                }
+
+            }
+        }
     }
 }

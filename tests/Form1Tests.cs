@@ -39,6 +39,12 @@ namespace WindowsApplication1.Tests
             return form;
         }
 
+        private static List<string> Righe(Form1 form)
+        {
+            return form.DataGridView1.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+        }
+
         [Fact]
         public void StartShowsForm1WithTheSongs()
         {
@@ -53,8 +59,7 @@ namespace WindowsApplication1.Tests
                         return;
                     timer.Stop();
                     colonne = form.DataGridView1.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToList();
-                    righe = form.DataGridView1.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+                    righe = Righe(form);
                     form.Close();
                 };
                 timer.Start();
@@ -84,6 +89,25 @@ namespace WindowsApplication1.Tests
                 messaggi = ChiudiMessaggi(form, () => form.CopiaToolStripMenuItem.PerformClick());
                 Assert.Equal("prima", Clipboard.GetText());
                 Assert.Empty(messaggi);
+            }
+        }
+
+        [Fact]
+        public void IncollaPastesTheClipboardFromTheCurrentCell()
+        {
+            using (Form1 form = ApriForm1())
+            {
+                form.DataGridView1.CurrentCell = form.DataGridView1[3, 6];
+                form.DataGridView1.BeginEdit(false);
+                Clipboard.SetText("X1\tY1\tZ1\nX2\tY2");
+                form.IncollaToolStripMenuItem.PerformClick();
+                List<string> righe = Righe(form);
+                Assert.Equal(new[] { "6/30/1992|3|Dress|X1|Y1", "|||X2|Y2" }, righe.Skip(6));
+
+                form.DataGridView1.CurrentCell = form.DataGridView1[0, 0];
+                Clipboard.Clear();
+                form.IncollaToolStripMenuItem.PerformClick();
+                Assert.Equal(righe, Righe(form));
             }
         }
     }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 
 namespace WindowsApplication1.My

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 

@@ -15,7 +15,7 @@ namespace WindowsApplication1.My
     {
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode()]
         public MySettings() : base()
@@ -40,9 +40,7 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object objectValue = RuntimeHelpers.GetObjectValue(addedHandlerLockObject);
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    lock (objectValue)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {

@@ -34,7 +34,7 @@ namespace WindowsApplication1
             DataGridView1 = new System.Windows.Forms.DataGridView();
             Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            CD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            Canzone = new System.Windows.Forms.DataGridViewTextBoxColumn();
             Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ContextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -47,7 +47,7 @@ namespace WindowsApplication1
             // DataGridView1
             // 
             DataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            DataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { Column1, Column2, CD, Column4, Column5 });
+            DataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { Column1, Column2, Canzone, Column4, Column5 });
             DataGridView1.ContextMenuStrip = ContextMenuStrip1;
             DataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             DataGridView1.Location = new System.Drawing.Point(0, 0);
@@ -65,10 +65,10 @@ namespace WindowsApplication1
             Column2.HeaderText = "ID Artista";
             Column2.Name = "Column2";
             // 
-            // CD
+            // Canzone
             // 
-            CD.HeaderText = "Canzone";
-            CD.Name = "CD";
+            Canzone.HeaderText = "Canzone";
+            Canzone.Name = "Canzone";
             // 
             // Column4
             // 
@@ -166,21 +166,21 @@ namespace WindowsApplication1
             }
         }
 
-        private System.Windows.Forms.DataGridViewTextBoxColumn _CD;
+        private System.Windows.Forms.DataGridViewTextBoxColumn _Canzone;
 
-        internal virtual System.Windows.Forms.DataGridViewTextBoxColumn CD
+        internal virtual System.Windows.Forms.DataGridViewTextBoxColumn Canzone
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _CD;
+                return _Canzone;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                _CD = value;
+                _Canzone = value;
             }
         }
 
